@@ -2,7 +2,7 @@ using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
 internal sealed class _SmallBasicProgram {
 	static Primitive tbxodpowiedz;
-	static Primitive btnzgadnij;
+	static Primitive btngenerator;
 	static Primitive wyl;
 	internal static void _Main() {
 		SmallBasicApplication.BeginProgram();
@@ -12,12 +12,12 @@ internal sealed class _SmallBasicProgram {
 		GraphicsWindow.Title = (Primitive)("J&Nowak Motto na dzis ! ");
 		GraphicsWindow.DrawBoundText((Primitive)(130), (Primitive)(20), (Primitive)(330), (Primitive)(" Motto na dzisiaj ! "));
 		tbxodpowiedz = Controls.AddTextBox((Primitive)(100), (Primitive)(250));
-		btnzgadnij = Controls.AddButton((Primitive)("Generator"), (Primitive)(100), (Primitive)(100));
-		Controls.ButtonClicked += new SmallBasicCallback(zgadywanie);
+		btngenerator = Controls.AddButton((Primitive)("Generator"), (Primitive)(100), (Primitive)(100));
+		Controls.ButtonClicked += new SmallBasicCallback(losowanie);
 		TextWindow.PauseIfVisible();
 		SmallBasicApplication.EndProgram();
 	}
-	internal static void zgadywanie() {
+	internal static void losowanie() {
 		wyl = Math.GetRandomNumber(9);
 		if (((Primitive)(wyl) == (Primitive)(1))) {
 			Controls.SetTextBoxText((Primitive)tbxodpowiedz, (Primitive)("Im Dalej Tym Gorzej !"));
